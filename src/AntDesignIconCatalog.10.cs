@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Avalonia.Controls;
 using DalreLix.Controls;
-using DalreLix.Media;
 using DalreLix.Icons;
 
 namespace DalreLix.Icons.AntDesign;
