@@ -1,3 +1,4 @@
+using Avalonia.Headless.XUnit;
 using DalreLix.Controls;
 using DalreLix.Icons.AntDesign;
 
@@ -21,7 +22,7 @@ public class CatalogTests
         Assert.Throws<ArgumentOutOfRangeException>(() => icons[843]);
     }
 
-    [Fact]
+    [AvaloniaFact]
     public void CreatorMakesANewControlOfTheEntrysType()
     {
         foreach (var icon in AntDesignIconCatalog.GetIcons())
