@@ -38,22 +38,19 @@ public class DrawingTests
 
     private static bool IsDark(uint pixel) => pixel >> 24 > 0x80 && (pixel & 0x808080) == 0;
 
-    private static uint At(uint[] pixels, int x, int y) => pixels[y * Size + x];
-
     [AvaloniaFact]
     public void IconsDrawTheirGlyphsInsideTheirBounds()
     {
-        foreach (var name in new[] { "HomeOutlined", "StopTwoTone", "CaretRightFilled" })
+        var frames = new[] { "HomeOutlined", "StopTwoTone", "CaretRightFilled" }.ToDictionary(name => name, Render);
+        foreach (var pixels in frames.Values)
         {
-            var pixels = Render(name);
             Assert.Contains(pixels, IsDark);
-            Assert.False(IsDark(At(pixels, 2, 2)), name);
-            Assert.False(IsDark(At(pixels, 4, 4)), name);
+            // The top-left corner, 6 by 6 pixels, lies outside each of these glyphs.
+            Assert.DoesNotContain(pixels.Where((_, i) => i % Size < 6 && i / Size < 6), IsDark);
         }
 
-        var stop = Render("StopTwoTone");
-        Assert.Contains(stop, pixel => (pixel & 0xFFFFFF) == 0x333333);
-        Assert.Contains(stop, pixel => (pixel & 0xFFFFFF) == 0xE6E6E6);
+        Assert.Contains(frames["StopTwoTone"], pixel => (pixel & 0xFFFFFF) == 0x333333);
+        Assert.Contains(frames["StopTwoTone"], pixel => (pixel & 0xFFFFFF) == 0xE6E6E6);
     }
 
     [AvaloniaFact]
