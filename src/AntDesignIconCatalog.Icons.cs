@@ -3,7 +3,7 @@ namespace DalreLix.Icons.AntDesign;
 public static partial class AntDesignIconCatalog
 {
     /// <summary>
-    /// Builds one chunk of the catalog: 22 TwoTone entries followed by 41 Outlined entries, 63 in
+    /// Builds one chunk of the catalog: 22 TwoTone entries followed by 42 Outlined entries, 64 in
     /// all. Each entry repeats one icon identifier in four places: the nameof name, the
     /// AntDesignIconKind member, the typeof type and the factory's constructor. All four must name
     /// the same icon, or a lookup by name, kind or type could return a different icon than the
