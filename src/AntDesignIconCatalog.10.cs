@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Avalonia.Controls;
 using DalreLix.Controls;
-using DalreLix.Icons;
 
 namespace DalreLix.Icons.AntDesign;
 

@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-
 namespace DalreLix.Icons.AntDesign;
 
 public static partial class AntDesignIconCatalog

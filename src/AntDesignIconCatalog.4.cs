@@ -1,5 +1,4 @@
 using DalreLix.Controls;
-using Avalonia.Media;
 
 namespace DalreLix.Icons.AntDesign;
 
